@@ -1520,8 +1520,7 @@ public class AxActiveQueryBuilderX : AxHost
             {
                 throw new AxHost.InvalidActiveXStateException("get_Parameter", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            ActiveQueryBuilderXControls.aqbxParameterInterface retVal = this.ocx.get_Parameter(aIndex);
-            return retVal;
+            return this.ocx.get_Parameter(aIndex);
         }
 
         /// <summary>
@@ -1535,8 +1534,7 @@ public class AxActiveQueryBuilderX : AxHost
                 throw new AxHost.InvalidActiveXStateException("EditConnectionString_Parent", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
             // The bool comes from the dialog in the control and is returned unchanged.
-            bool retVal = this.ocx.EditConnectionString_Parent(aParentHandle);
-            return retVal;
+            return this.ocx.EditConnectionString_Parent(aParentHandle);
         }
 
         public virtual bool EditMetadataFilter()
@@ -1545,8 +1543,7 @@ public class AxActiveQueryBuilderX : AxHost
             {
                 throw new AxHost.InvalidActiveXStateException("EditMetadataFilter", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = this.ocx.EditMetadataFilter();
-            return retVal;
+            return this.ocx.EditMetadataFilter();
         }
 
         /// <summary>
@@ -1603,8 +1600,7 @@ public class AxActiveQueryBuilderX : AxHost
             {
                 throw new AxHost.InvalidActiveXStateException("EditConnectionString", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = this.ocx.EditConnectionString();
-            return retVal;
+            return this.ocx.EditConnectionString();
         }
 
         /// <summary>
