@@ -1673,7 +1673,7 @@ public class AxActiveQueryBuilderX : AxHost
         // Each raise method follows the same rule: it checks for null first, because the field
         // stays null until a handler is added and becomes null again after the last one is
         // removed.
-        if ((this.m_OnActivateEvent != null))
+        if (this.m_OnActivateEvent != null)
         {
             this.m_OnActivateEvent(sender, e);
         }
@@ -1681,7 +1681,7 @@ public class AxActiveQueryBuilderX : AxHost
 
     internal void RaiseOnOnClick(object sender, EventArgs e)
     {
-        if ((this.m_OnClickEvent != null))
+        if (this.m_OnClickEvent != null)
         {
             this.m_OnClickEvent(sender, e);
         }
@@ -1689,7 +1689,7 @@ public class AxActiveQueryBuilderX : AxHost
 
     internal void RaiseOnOnCreate(object sender, EventArgs e)
     {
-        if ((this.m_OnCreateEvent != null))
+        if (this.m_OnCreateEvent != null)
         {
             this.m_OnCreateEvent(sender, e);
         }
@@ -1697,7 +1697,7 @@ public class AxActiveQueryBuilderX : AxHost
 
     internal void RaiseOnOnDblClick(object sender, EventArgs e)
     {
-        if ((this.m_OnDblClickEvent != null))
+        if (this.m_OnDblClickEvent != null)
         {
             this.m_OnDblClickEvent(sender, e);
         }
@@ -1705,7 +1705,7 @@ public class AxActiveQueryBuilderX : AxHost
 
     internal void RaiseOnOnDestroy(object sender, EventArgs e)
     {
-        if ((this.m_OnDestroyEvent != null))
+        if (this.m_OnDestroyEvent != null)
         {
             this.m_OnDestroyEvent(sender, e);
         }
@@ -1713,7 +1713,7 @@ public class AxActiveQueryBuilderX : AxHost
 
     internal void RaiseOnOnDeactivate(object sender, EventArgs e)
     {
-        if ((this.m_OnDeactivateEvent != null))
+        if (this.m_OnDeactivateEvent != null)
         {
             this.m_OnDeactivateEvent(sender, e);
         }
@@ -1725,7 +1725,7 @@ public class AxActiveQueryBuilderX : AxHost
     /// </summary>
     internal void RaiseOnOnKeyPress(object sender, IActiveQueryBuilderXEvents_OnKeyPressEvent e)
     {
-        if ((this.m_OnKeyPressEvent != null))
+        if (this.m_OnKeyPressEvent != null)
         {
             this.m_OnKeyPressEvent(sender, e);
         }
@@ -1733,7 +1733,7 @@ public class AxActiveQueryBuilderX : AxHost
 
     internal void RaiseOnOnPaint(object sender, EventArgs e)
     {
-        if ((this.m_OnPaintEvent != null))
+        if (this.m_OnPaintEvent != null)
         {
             this.m_OnPaintEvent(sender, e);
         }
@@ -1745,7 +1745,7 @@ public class AxActiveQueryBuilderX : AxHost
     /// </summary>
     internal void RaiseOnOnFilterTable(object sender, IActiveQueryBuilderXEvents_OnFilterTableEvent e)
     {
-        if ((this.m_OnFilterTableEvent != null))
+        if (this.m_OnFilterTableEvent != null)
         {
             this.m_OnFilterTableEvent(sender, e);
         }
@@ -1753,7 +1753,7 @@ public class AxActiveQueryBuilderX : AxHost
 
     internal void RaiseOnOnFilterView(object sender, IActiveQueryBuilderXEvents_OnFilterViewEvent e)
     {
-        if ((this.m_OnFilterViewEvent != null))
+        if (this.m_OnFilterViewEvent != null)
         {
             this.m_OnFilterViewEvent(sender, e);
         }
@@ -1761,7 +1761,7 @@ public class AxActiveQueryBuilderX : AxHost
 
     internal void RaiseOnOnFilterProcedure(object sender, IActiveQueryBuilderXEvents_OnFilterProcedureEvent e)
     {
-        if ((this.m_OnFilterProcedureEvent != null))
+        if (this.m_OnFilterProcedureEvent != null)
         {
             this.m_OnFilterProcedureEvent(sender, e);
         }
@@ -1769,7 +1769,7 @@ public class AxActiveQueryBuilderX : AxHost
 
     internal void RaiseOnOnSQLChanged(object sender, EventArgs e)
     {
-        if ((this.m_OnSQLChangedEvent != null))
+        if (this.m_OnSQLChangedEvent != null)
         {
             this.m_OnSQLChangedEvent(sender, e);
         }
@@ -1780,7 +1780,7 @@ public class AxActiveQueryBuilderX : AxHost
     /// </summary>
     internal void RaiseOnOnError(object sender, IActiveQueryBuilderXEvents_OnErrorEvent e)
     {
-        if ((this.m_OnErrorEvent != null))
+        if (this.m_OnErrorEvent != null)
         {
             this.m_OnErrorEvent(sender, e);
         }
