@@ -1615,7 +1615,7 @@ public class AxActiveQueryBuilderX : AxHost
             // then runs without events reaching this wrapper, and cookie stays null.
             try
             {
-                //Create aand advise the event multicaster
+                // Creates and advises the event multicaster.
                 eventMulticaster = new AxActiveQueryBuilderXEventMulticaster(this);
 
                 // Advises on the IActiveQueryBuilderXEvents source interface. This needs ocx to be
